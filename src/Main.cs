@@ -264,7 +264,7 @@ namespace IV_M_Server_Manager
             if (this.stopstime > 60 && this.stopstime <= 3600)
                 this.StatusLabel.Text = String.Format(this.STATUS_STOPSERVERCOUNTDOWN, this.stopstime / 60, this.MINUTE);
 
-            if (this.stopstime < 60)
+            if (this.stopstime <= 60)
                 this.StatusLabel.Text = String.Format(this.STATUS_STOPSERVERCOUNTDOWN, this.stopstime, this.SECOND);
 
             if (this.stopstime == 0)
@@ -287,7 +287,7 @@ namespace IV_M_Server_Manager
             if (this.restartstime > 60 && this.restartstime <= 3600)
                 this.StatusLabel.Text = String.Format(this.STATUS_RESTARTSERVERCOUNTDOWN, this.restartstime / 60, this.MINUTE);
 
-            if (this.restartstime < 60)
+            if (this.restartstime <= 60)
                 this.StatusLabel.Text = String.Format(this.STATUS_RESTARTSERVERCOUNTDOWN, this.restartstime, this.SECOND);
 
             // The restart is split across the last two ticks: at 1 the process is stopped and its
@@ -404,7 +404,7 @@ namespace IV_M_Server_Manager
             {
                 this.stopstimer.Enabled = false;
                 this.stopstimer.Stop();
-                this.StatusLabel.Text = this.STATUS_IDLE;
+                this.StatusLabel.Text = this.STATUS_SERVERRUNNING;
                 this.StopButton.Enabled = true;
                 this.StopMenu.Enabled = true;
                 this.StopMenu.DropDown.Enabled = true;
