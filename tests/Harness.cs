@@ -41,12 +41,11 @@ namespace ServerManager.Tests
             Directory.Delete(Folder, true);
         }
 
-        protected Main Open()
+        protected void Open()
         {
             Form = new Main();
             Form.Show();
             Pump(300);
-            return Form;
         }
 
         protected static T Get<T>(object owner, string name)
@@ -80,10 +79,10 @@ namespace ServerManager.Tests
             get { return Form.Console.Controls[0].Text; }
         }
 
-        protected static void Pump(int milliseconds)
+        protected static void Pump(int milliseconds, Func<bool> done = null)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
+            while ((done == null || !done()) && DateTime.Now < end)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -92,12 +91,7 @@ namespace ServerManager.Tests
 
         protected static void PumpUntil(Func<bool> done, int milliseconds = 10000)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            Pump(milliseconds, done);
             Assert.True(done());
         }
 
