@@ -34,6 +34,10 @@ namespace ServerManager.Tests
             Open();
             Assert.True(Form.Visible);
             Assert.False(On("ServerSettingsButton") || On("SettingsButton"));
+            Click("StartNow");
+            PumpUntil(() => Output.Contains("running without a settings file"));
+            Pump(500);
+            Assert.True(Form.Console.IsProcessRunning);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 // Stand-in for the game server (ivmp-svr.exe): it reads ./settings.xml, prints what the file sets
-// up, then runs until it is killed. It serves no game.
+// up (or that it runs without one), then runs until it is killed. It serves no game.
 using System;
+using System.IO;
 using System.Threading;
 using System.Xml;
 
@@ -10,6 +11,11 @@ namespace IvmpServer
     {
         static void Main()
         {
+            if (!File.Exists("settings.xml"))
+            {
+                Console.WriteLine("No settings.xml: running without a settings file.");
+                Thread.Sleep(Timeout.Infinite);
+            }
             XmlDocument settings = new XmlDocument();
             settings.Load("settings.xml");
             Console.WriteLine("Server name: " + settings.SelectSingleNode("/settings/hostname").InnerText);
