@@ -270,9 +270,14 @@ namespace IV_M_Server_Manager
             if (this.stopstime == 0)
             {
                 this.CancelBttn.Visible = false;
-                this.StopServer();
                 this.stopstimer.Stop();
                 this.stopstimer.Enabled = false;
+                // A server that exited by itself during the countdown has nothing left to kill.
+                if (this.Console.IsProcessRunning)
+                    this.StopServer();
+                this.StartButton.Enabled = true;
+                this.StartMenu.Enabled = true;
+                this.StartMenu.DropDown.Enabled = true;
                 this.StatusLabel.Text = this.STATUS_IDLE;
             }
         }
@@ -292,8 +297,8 @@ namespace IV_M_Server_Manager
 
             // The restart is split across the last two ticks: at 1 the process is stopped and its
             // output cleared, at 0 a new one is started, so the server is down for about one tick
-            // (1000 ms).
-            if (this.restartstime == 1)
+            // (1000 ms). A one-second countdown has no tick at 1, so it stops and starts at 0.
+            if (this.restartstime <= 1)
             {
                 this.Console.StopProcess();
                 this.Console.ClearOutput();
@@ -419,7 +424,9 @@ namespace IV_M_Server_Manager
                 this.restartstimer.Enabled = false;
                 this.restartstimer.Stop();
                 // Cancelling a restart leaves the server running, so the running status comes
-                // back.
+                // back. After the tick at 1 has stopped it, the server is started again.
+                if (!this.Console.IsProcessRunning)
+                    this.StartServer();
                 this.StatusLabel.Text = this.STATUS_SERVERRUNNING;
                 this.StopButton.Enabled = true;
                 this.StopMenu.Enabled = true;

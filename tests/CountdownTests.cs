@@ -39,6 +39,12 @@ namespace ServerManager.Tests
             Assert.Equal("Server will restart in 3 Seconds.", Status);
             PumpUntil(() => Form.Console.CurrentProcess.Id != first && Form.Console.IsProcessRunning, 5000);
             Assert.Equal("Server Running...", Status);
+            int second = Form.Console.CurrentProcess.Id;
+
+            // One second: the stop and the start fall on the same tick.
+            CountdownIn("OtherRestart", "1", "Seconds");
+            PumpUntil(() => Form.Console.CurrentProcess.Id != second && Form.Console.IsProcessRunning, 3000);
+            Assert.Equal("Server Running...", Status);
 
             CountdownIn("OtherStop", "2", "Seconds");
             Assert.Equal("Server will stop in 2 Seconds.", Status);
