@@ -467,8 +467,7 @@ namespace IV_M_Server_Manager
         {
             if (this.Console.IsProcessRunning)
             {
-                DialogResult r = DialogResult.None;
-                r = MessageBox.Show(WARNING_CLOSERUNNINGSERVER, WARNING, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                DialogResult r = MessageBox.Show(WARNING_CLOSERUNNINGSERVER, WARNING, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (r == DialogResult.OK)
                 {
                     this.Console.CurrentProcess.Kill();
